@@ -1,0 +1,12 @@
+using TELLATIA.FileManager;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace TELLATIA.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Grade12Module3Page : ContentPage
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace TELLATIA.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Grade7Module2Page : ContentPage
+    {
+    }
+}

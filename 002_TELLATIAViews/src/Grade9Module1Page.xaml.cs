@@ -1,0 +1,15 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace TELLATIA.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Grade9Module1Page : ContentPage
+    {
+        public Grade9Module1Page()
+        {
+            // Builds the compiled layout; named elements are null until this runs.
+            InitializeComponent();
+        }
+    }
+}
