@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+
+namespace TELLATIA
+{
+    public partial class App : Application
+    {
+        public App()
+        {
+            InitializeComponent();
+
+            MainPage = new AppShell();
+        }
+    }
+}
