@@ -1,4 +1,3 @@
-using TELLATIA.Database;
 using TELLATIA.Models;
 using TELLATIA.Services;
 using TELLATIA.ViewModels;

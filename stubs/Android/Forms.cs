@@ -59,7 +59,12 @@ namespace Xamarin.Forms
 
         public override void OperationStarted() => Interlocked.Increment(ref operations);
 
-        public override void OperationCompleted() => Interlocked.Decrement(ref operations);
+        // Wakes RunUntilIdle, which may be waiting for this operation.
+        public override void OperationCompleted()
+        {
+            Interlocked.Decrement(ref operations);
+            queue.Add(() => { });
+        }
 
         // Runs what is posted until no async void method of the app is still under way.
         public void RunUntilIdle(TimeSpan limit)

@@ -155,8 +155,16 @@ namespace Android
             foreach (var item in ((IShellController)Shell).GenerateFlyoutGrouping().SelectMany(g => g).Where(e => !(e is BaseShellItem b) || b.IsVisible))
             {
                 menu.Add(item);
-                output.AppendLine($"go {menu.Count}: {(item as BaseShellItem)?.Title ?? (item as MenuItem)?.Text}");
+                output.AppendLine($"go {menu.Count}: {Title(item)}");
             }
+        }
+
+        // A page in a flyout item that lists its pages is named with the item: "Admin > Modules".
+        static string Title(Element item)
+        {
+            var shellItem = item.Parent as ShellItem ?? item.Parent?.Parent as ShellItem;
+            var title = (item as BaseShellItem)?.Title ?? (item as MenuItem)?.Text;
+            return shellItem == null || shellItem.Title == title ? title : shellItem.Title + " > " + title;
         }
 
         void Number(string text, Action<string> type, Action tap)

@@ -1,0 +1,21 @@
+using System;
+using SQLite;
+
+namespace TELLATIA.Models
+{
+    public class Module
+    {
+        [PrimaryKey, AutoIncrement]
+        public int Id { get; set; }
+
+        public DateTime DateCreated { get; set; }
+
+        public string CreatedBy { get; set; }
+
+        public string SubjectCode { get; set; }
+
+        public string SubjectQuizCode { get; set; }
+
+        public string SubjectQuizQty { get; set; }
+    }
+}

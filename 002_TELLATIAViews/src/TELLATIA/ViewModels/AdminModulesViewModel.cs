@@ -1,0 +1,10 @@
+namespace TELLATIA.ViewModels
+{
+    public class AdminModulesViewModel : ModuleListViewModel
+    {
+        public AdminModulesViewModel()
+        {
+            Title = "Admin Modules";
+        }
+    }
+}

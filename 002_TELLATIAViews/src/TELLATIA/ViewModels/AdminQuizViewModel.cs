@@ -1,0 +1,10 @@
+namespace TELLATIA.ViewModels
+{
+    public class AdminQuizViewModel : QuizListViewModel
+    {
+        public AdminQuizViewModel()
+        {
+            Title = "Admin Quiz";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace TELLATIA.ViewModels
+{
+    public class AdminSettingsViewModel : ViewModelBase
+    {
+        public AdminSettingsViewModel()
+        {
+            Title = "Admin Settings";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace TELLATIA.ViewModels
+{
+    public class AdminStudentViewModel : StudentListViewModel
+    {
+        public AdminStudentViewModel()
+        {
+            Title = "Admin Students";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace TELLATIA.ViewModels
+{
+    public class StudentModulesViewModel : ModuleListViewModel
+    {
+        public StudentModulesViewModel()
+        {
+            Title = "Student Modules";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace TELLATIA.ViewModels
+{
+    public class StudentQuizViewModel : QuizListViewModel
+    {
+        public StudentQuizViewModel()
+        {
+            Title = "Student Quiz";
+        }
+    }
+}

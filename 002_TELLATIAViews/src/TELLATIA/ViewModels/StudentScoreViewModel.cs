@@ -1,0 +1,10 @@
+namespace TELLATIA.ViewModels
+{
+    public class StudentScoreViewModel : StudentListViewModel
+    {
+        public StudentScoreViewModel()
+        {
+            Title = "Student Scores";
+        }
+    }
+}

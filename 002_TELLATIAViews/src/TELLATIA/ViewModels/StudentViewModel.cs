@@ -1,0 +1,10 @@
+namespace TELLATIA.ViewModels
+{
+    public class StudentViewModel : ViewModelBase
+    {
+        public StudentViewModel()
+        {
+            Title = "Student";
+        }
+    }
+}

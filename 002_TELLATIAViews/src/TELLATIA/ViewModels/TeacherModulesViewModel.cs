@@ -1,0 +1,10 @@
+namespace TELLATIA.ViewModels
+{
+    public class TeacherModulesViewModel : ModuleListViewModel
+    {
+        public TeacherModulesViewModel()
+        {
+            Title = "Teacher Modules";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace TELLATIA.ViewModels
+{
+    public class TeacherStudentViewModel : StudentListViewModel
+    {
+        public TeacherStudentViewModel()
+        {
+            Title = "Teacher Students";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace TELLATIA.ViewModels
+{
+    public class TeacherViewModel : ViewModelBase
+    {
+        public TeacherViewModel()
+        {
+            Title = "Teacher";
+        }
+    }
+}
