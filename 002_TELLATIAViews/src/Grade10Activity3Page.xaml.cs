@@ -6,7 +6,6 @@ using System.Net.NetworkInformation;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms.Shapes;
 using MvvmHelpers;
 

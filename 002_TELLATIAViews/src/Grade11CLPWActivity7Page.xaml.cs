@@ -1,13 +1,11 @@
 using TELLATIA.Models;
 using Newtonsoft.Json;
-using Firebase.Database;
-using Firebase.Database.Query;
 using SQLite;
 using Xamarin.Essentials;
 using System.Net.Http;
-using Firebase.Database.Streaming;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using TELLATIA.ViewModels;
 
 namespace TELLATIA.Views
 {

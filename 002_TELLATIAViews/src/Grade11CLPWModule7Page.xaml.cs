@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 namespace TELLATIA.Views
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Views\\Grade11CLPWModule7Page.xaml")]
     public partial class Grade11CLPWModule7Page : ContentPage
     {
         /// <summary>

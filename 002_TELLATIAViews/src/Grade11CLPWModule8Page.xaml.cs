@@ -14,6 +14,9 @@ namespace TELLATIA.Views
         /// </summary>
         public ICommand TapCommand => new Command<string>(async (url) => await Launcher.OpenAsync(url));
 
+        /// <summary>
+        /// Page layout lives in XAML, compiled ahead because of XamlCompilation.
+        /// </summary>
         public Grade11CLPWModule8Page()
         {
             InitializeComponent();

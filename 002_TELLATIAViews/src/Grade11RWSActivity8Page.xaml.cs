@@ -2,7 +2,6 @@ using TELLATIA.Models;
 using TELLATIA.Services;
 using MvvmHelpers;
 using SQLite;
-using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.TizenSpecific;
 using Xamarin.Forms.Xaml;

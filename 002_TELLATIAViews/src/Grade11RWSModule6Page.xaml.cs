@@ -1,5 +1,7 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using TELLATIA.ViewModels;
+using Xamarin.Essentials;
 
 namespace TELLATIA.Views
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Input;
-using MonkeyCache.FileStore;
-using Xamarin.CommunityToolkit.Core;
-using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

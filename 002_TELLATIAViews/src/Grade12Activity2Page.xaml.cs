@@ -1,5 +1,8 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using TELLATIA.Models;
+using TELLATIA.Services;
+using Xamarin.Essentials;
 
 namespace TELLATIA.Views
 {

@@ -1,10 +1,8 @@
-using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 using TELLATIA.Models;
 using TELLATIA.ViewModels;
-using Message = TELLATIA.Models.Message;
 
 namespace TELLATIA.Views
 {

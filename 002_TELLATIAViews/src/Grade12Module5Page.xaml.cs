@@ -15,6 +15,9 @@ namespace TELLATIA.Views
         public ICommand TapCommand => new Command<string>(
                 async (string url) => await Launcher.OpenAsync(url));
 
+        /// <summary>
+        /// Builds the page from its compiled layout; content lives there, not here.
+        /// </summary>
         public Grade12Module5Page()
         {
             InitializeComponent();

@@ -1,7 +1,5 @@
-using MonkeyCache.FileStore;
 using System;
 using System.Windows.Input;
-using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

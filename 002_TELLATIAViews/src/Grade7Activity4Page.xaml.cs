@@ -3,6 +3,8 @@ using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using TELLATIA.Views;
+using TELLATIA.Services;
 
 namespace TELLATIA.Views {
     [XamlCompilation(XamlCompilationOptions.Compile)]

@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TELLATIA.Views
 {
-    [XamlFilePath("Views\\Grade7Page.xaml")]
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Grade7Page : ContentPage
     {

@@ -1,6 +1,4 @@
 using System.Windows.Input;
-using Xamarin.CommunityToolkit.Extensions;
-using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -10,7 +8,6 @@ namespace TELLATIA.Views
     // Learn more about making custom code visible in the Xamarin.Forms previewer
     // by visiting https://aka.ms/xamarinforms-previewer
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Views\\Grade8Activity3Page.xaml")]
     public partial class Grade8Activity3Page : ContentPage
     {
         /// <summary>

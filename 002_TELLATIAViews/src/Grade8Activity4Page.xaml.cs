@@ -1,5 +1,8 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Xamarin.Essentials;
+using TELLATIA.Models;
+using TELLATIA.ViewModels;
 
 namespace TELLATIA.Views
 {
@@ -11,7 +14,9 @@ namespace TELLATIA.Views
         /// </summary>
         public Grade8Activity4Page()
         {
-            // Must run first; named XAML elements stay null until it completes.
+            // BindingContext is set before InitializeComponent, so XAML bindings resolve against
+            // this view model when first applied.
+            BindingContext = new Grade8Activity4ViewModel();
             InitializeComponent();
         }
         

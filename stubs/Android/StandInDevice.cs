@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using Android.App;
 using Xamarin.Forms;
@@ -82,6 +83,7 @@ namespace Android
         // Carries out one command, then returns what the screen shows.
         public string Run(string command)
         {
+            SynchronizationContext.SetSynchronizationContext(Forms.MainThread);
             var words = command.Trim().Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
             var verb = words.Length > 0 ? words[0] : "";
             int.TryParse(words.Length > 1 ? words[1] : "", out var n);

@@ -1,8 +1,0 @@
-namespace TELLATIA.Views
-{
-    using Xamarin.Forms;
-
-    public partial class Grade12Module9Page : ContentPage
-    {
-    }
-}

@@ -1,0 +1,6 @@
+namespace TELLATIA.ViewModels
+{
+    public class Grade7ViewModel : ViewModelBase
+    {
+    }
+}

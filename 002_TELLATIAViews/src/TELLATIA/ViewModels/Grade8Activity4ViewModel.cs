@@ -1,0 +1,6 @@
+namespace TELLATIA.ViewModels
+{
+    public class Grade8Activity4ViewModel : ViewModelBase
+    {
+    }
+}
