@@ -76,16 +76,20 @@ namespace TELLATIA.Tests
         public void RegisteringATeacherAddsARowAndSavingItAgainUpdatesIt()
         {
             Fill("//AdminRegisterTeacherPage", "Ana Reyes", "7-A");
+            Fill("//AdminRegisterTeacherPage", "Ben Tan", "8-B");
             var teacher = Stored<TeacherModel>().Single(t => t.Name == "Ana Reyes");
+            Assert.Equal("7-A", teacher.Section);
+            Assert.Equal("8-B", Stored<TeacherModel>().Single(t => t.Name == "Ben Tan").Section);
             var count = Stored<TeacherModel>().Length;
 
             device.Shell.Navigation.PushAsync(new AdminRegisterTeacherPage(teacher));
             Assert.Contains("(Section): 7-A", device.Screen());
-            device.Run("type 2 8-B");
+            device.Run("type 2 7-B");
             device.Run("tap 3");
 
             Assert.Equal(count, Stored<TeacherModel>().Length);
-            Assert.Equal("8-B", Stored<TeacherModel>().Single(t => t.Id == teacher.Id).Section);
+            Assert.Equal("7-B", Stored<TeacherModel>().Single(t => t.Id == teacher.Id).Section);
+            Assert.Equal("8-B", Stored<TeacherModel>().Single(t => t.Name == "Ben Tan").Section);
         }
 
         [Fact]
