@@ -12,14 +12,6 @@ namespace TELLATIA.Tests
     {
         readonly StandInDevice device = StandInDevice.Start();
 
-        string Fill(string route, params string[] texts)
-        {
-            device.Run("go " + route);
-            for (var i = 0; i < texts.Length; i++)
-                device.Run($"type {i + 1} {texts[i]}");
-            return device.Run($"tap {texts.Length + 1}");
-        }
-
         void AssertListedThenDeleted(string code, params string[] routes)
         {
             foreach (var route in routes)
@@ -37,7 +29,7 @@ namespace TELLATIA.Tests
         [Fact]
         public void ACreatedModuleIsListedWithItsDateAndDeleteRemovesIt()
         {
-            Fill("//TeacherCreateModulesPage", "Ms Cruz", "ENG-M1", "QZ-M1", "10");
+            device.Fill("//TeacherCreateModulesPage", "Ms Cruz", "ENG-M1", "QZ-M1", "10");
 
             var module = Stored<Module>().Single(m => m.SubjectCode == "ENG-M1");
             Assert.Equal(DateTime.Today, module.DateCreated.Date);
@@ -50,7 +42,7 @@ namespace TELLATIA.Tests
         [Fact]
         public void ACreatedQuizIsListedAndDeleteRemovesIt()
         {
-            Fill("//TeacherCreateQuizPage", "Ms Cruz", "QZ-Q1", "5", "B", "C");
+            device.Fill("//TeacherCreateQuizPage", "Ms Cruz", "QZ-Q1", "5", "B", "C");
 
             var quiz = Stored<Quiz>().Single(q => q.SubjectQuizCode == "QZ-Q1");
             Assert.Equal(("5", "B", "C"), (quiz.SubjectQuizQty, quiz.SubjectQuizAnswer, quiz.SubjectQuizCorrectAnswer));
@@ -75,8 +67,8 @@ namespace TELLATIA.Tests
         [Fact]
         public void RegisteringATeacherAddsARowAndSavingItAgainUpdatesIt()
         {
-            Fill("//AdminRegisterTeacherPage", "Ana Reyes", "7-A");
-            Fill("//AdminRegisterTeacherPage", "Ben Tan", "8-B");
+            device.Fill("//AdminRegisterTeacherPage", "Ana Reyes", "7-A");
+            device.Fill("//AdminRegisterTeacherPage", "Ben Tan", "8-B");
             var teacher = Stored<TeacherModel>().Single(t => t.Name == "Ana Reyes");
             Assert.Equal("7-A", teacher.Section);
             Assert.Equal("8-B", Stored<TeacherModel>().Single(t => t.Name == "Ben Tan").Section);
@@ -95,7 +87,7 @@ namespace TELLATIA.Tests
         [Fact]
         public void TestRegisterSavesItsSixFields()
         {
-            Fill("//TestRegisterPage", "T-9", "Ben", "8-B", "1234", "pw", "Teacher");
+            device.Fill("//TestRegisterPage", "T-9", "Ben", "8-B", "1234", "pw", "Teacher");
 
             var row = Stored<TestRegister>().Single(r => r.TeacherNumber == "T-9");
             Assert.Equal(("Ben", "8-B", "1234", "pw", "Teacher"), (row.Name, row.Section, row.Username, row.Password, row.UserRole));

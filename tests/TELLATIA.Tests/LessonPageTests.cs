@@ -13,12 +13,7 @@ namespace TELLATIA.Tests
     {
         readonly StandInDevice device = StandInDevice.Start();
 
-        string EnterCode(string code)
-        {
-            device.Run("go //TemporaryIndexPage");
-            device.Run("type 1 " + code);
-            return device.Run("tap 2");
-        }
+        string EnterCode(string code) => device.Fill("//TemporaryIndexPage", code);
 
         [Fact]
         public void AModuleCodeShowsItsGradeAndOpensItsModule()
