@@ -24,13 +24,15 @@ namespace TELLATIA.Views
             iOS_13_UpdateColors();
         }
 
+        static readonly Xamarin.Forms.Internals.LogListener DebugLogListener =
+            new Xamarin.Forms.Internals.DelegateLogListener((cat, msg)
+                => System.Diagnostics.Debug.WriteLine(string.Join(": ", cat, msg)));
+
         void iOS_13_UpdateColors()
         {
-            // Adds a new listener on every page construction and never removes it, so each message
-            // is written once per page ever created.
-            Xamarin.Forms.Internals.Log.Listeners.Add(
-                new Xamarin.Forms.Internals.DelegateLogListener((cat, msg)
-                    => System.Diagnostics.Debug.WriteLine(string.Join(": ", cat, msg))));
+            // One listener serves every page ever created: it is added once, so each message is written once.
+            if (!Xamarin.Forms.Internals.Log.Listeners.Contains(DebugLogListener))
+                Xamarin.Forms.Internals.Log.Listeners.Add(DebugLogListener);
         }
         #endregion private methods
     }
