@@ -3,8 +3,8 @@ using Xamarin.Forms.Xaml;
 
 namespace TELLATIA.Views
 {
-	[global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
-	public partial class Grade11RWSModule4Page : global::Xamarin.Forms.ContentPage
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class Grade11RWSModule4Page : ContentPage
 	{
 		
 		/// <summary>

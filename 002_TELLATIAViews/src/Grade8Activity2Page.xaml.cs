@@ -1,6 +1,9 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
 namespace TELLATIA.Views {
-    [global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
-    public partial class Grade8Activity2Page : global::Xamarin.Forms.ContentPage {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Grade8Activity2Page : ContentPage {
         
         /// <summary>
         /// Static page; all content and layout come from the compiled XAML, no bindings or

@@ -3,8 +3,8 @@ namespace TELLATIA.Views {
     using Xamarin.Forms.Xaml;
     
     
-    [Xamarin.Forms.Xaml.XamlCompilationAttribute(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
-    public partial class TeacherStudentPage : global::Xamarin.Forms.ContentPage {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class TeacherStudentPage : ContentPage {
         
         public TeacherStudentPage() {
             // Loads the XAML, which creates a TeacherStudentViewModel as the binding context; the
