@@ -21,14 +21,14 @@ namespace TELLATIA.Views
 
             InitializeComponent();
 
-            iOS_13_UpdateColors();
+            AddDebugLogListener();
         }
 
         static readonly Xamarin.Forms.Internals.LogListener DebugLogListener =
             new Xamarin.Forms.Internals.DelegateLogListener((cat, msg)
                 => System.Diagnostics.Debug.WriteLine(string.Join(": ", cat, msg)));
 
-        void iOS_13_UpdateColors()
+        void AddDebugLogListener()
         {
             // One listener serves every page ever created: it is added once, so each message is written once.
             if (!Xamarin.Forms.Internals.Log.Listeners.Contains(DebugLogListener))
